@@ -43,7 +43,10 @@ namespace Tests
         public void SerializeThenDeserializeKeepsEveryValue()
         {
             var layer = NewLayer();
-            var read = DrawingLayerDefinitionType.Deserialize(layer.Serialize());
+            var xml = new XmlDocument();
+            xml.LoadXml(layer.Serialize());
+            Assert.Equal("kept", xml.SelectSingleNode("/DrawingLayerDefinitionType/ExtendedData1/Note").InnerText);
+            var read = DrawingLayerDefinitionType.Deserialize(xml.OuterXml);
             AssertSame(layer, read);
             Assert.Equal("Samples/Parcels.DrawingSource", ((ISubLayerDefinition)read).ResourceId);
             Assert.Equal(LayerType.Drawing, read.LayerType);
