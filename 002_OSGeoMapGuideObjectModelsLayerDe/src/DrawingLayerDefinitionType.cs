@@ -33,8 +33,6 @@ namespace OSGeo.MapGuide.ObjectModels.LayerDefinition.v2_4_0
         
         private static System.Xml.Serialization.XmlSerializer serializer;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler;
-        
         public DrawingLayerDefinitionType()
         {
             this.minScaleField = 0D;
@@ -180,37 +178,11 @@ namespace OSGeo.MapGuide.ObjectModels.LayerDefinition.v2_4_0
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
-        {
-            add
-            {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do
-                {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedHandler, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-            remove
-            {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                do
-                {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedHandler, handler3, handler2);
-                }
-                while ((handler != handler2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         public virtual void OnPropertyChanged(string info)
         {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
             if ((handler != null))
             {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(info));
