@@ -1,5 +1,4 @@
 using System;
-using OSGeo.MapGuide.ObjectModels.LayerDefinition;
 using OSGeo.MapGuide.ObjectModels.LayerDefinition.v2_4_0;
 
 namespace Example
@@ -18,12 +17,11 @@ namespace Example
                 Console.Error.WriteLine(error.Message);
                 return 1;
             }
-            IDrawingLayerDefinition drawing = layer;
             Console.WriteLine("Type: " + layer.LayerType);
-            Console.WriteLine("Resource: " + ((ISubLayerDefinition)layer).ResourceId);
-            Console.WriteLine("Sheet: " + drawing.Sheet);
-            Console.WriteLine("Layer filter: " + drawing.LayerFilter);
-            Console.WriteLine("Scale: " + drawing.MinScale + " to " + drawing.MaxScale);
+            Console.WriteLine("Resource: " + layer.ResourceId);
+            Console.WriteLine("Sheet: " + layer.Sheet);
+            Console.WriteLine("Layer filter: " + layer.LayerFilter);
+            Console.WriteLine("Scale: " + layer.MinScale + " to " + layer.MaxScale);
             layer.SaveToFile(args[1]);
             return 0;
         }
